@@ -14,7 +14,7 @@ public partial class AboutForm : System.Windows.Forms.Form
 
     public AboutForm(ApplicationInfoProfile profile)
     {
-        // ApplyStatusImage and About both read the profile, so null is rejected first.
+        // ApplyProductLogo and About both read the profile, so null is rejected first.
         _profile = profile ?? throw new System.ArgumentNullException(nameof(profile));
         InitializeComponent();
 
@@ -29,12 +29,12 @@ public partial class AboutForm : System.Windows.Forms.Form
         ThemeManager.StyleDarkButtons(this);
         ThemeManager.ApplyDarkDialogBorder(this, this.pnlMain);
 
-        ApplyStatusImage();
+        ApplyProductLogo();
 
         this.About(this._profile);
     }
 
-    private void ApplyStatusImage()
+    private void ApplyProductLogo()
     {
         this.picProductLogo.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
         this.picProductLogo.BackColor = System.Drawing.Color.Transparent;
