@@ -19,12 +19,12 @@ partial class AboutForm
     private System.Windows.Forms.Label txtCopyright;
     private System.Windows.Forms.Label lblDescription;
     private System.Windows.Forms.Label txtDescription;
-    private System.Windows.Forms.Label label1;
+    private System.Windows.Forms.Label lblWebSite;
     private System.Windows.Forms.LinkLabel lnkWebSite;
     private System.Windows.Forms.Label lblPrivacy;
     private System.Windows.Forms.LinkLabel lnkPrivacy;
     private System.Windows.Forms.Label txtProductName;
-    private System.Windows.Forms.Label label3;
+    private System.Windows.Forms.Label lblContact;
     private System.Windows.Forms.LinkLabel lnkContactEmail;
     private System.Windows.Forms.Button btnOK;
     private System.Windows.Forms.Panel pnlMain;
@@ -54,12 +54,12 @@ partial class AboutForm
             txtCopyright = new System.Windows.Forms.Label();
             lblDescription = new System.Windows.Forms.Label();
             txtDescription = new System.Windows.Forms.Label();
-            label1 = new System.Windows.Forms.Label();
+            lblWebSite = new System.Windows.Forms.Label();
             lnkWebSite = new System.Windows.Forms.LinkLabel();
             lblPrivacy = new System.Windows.Forms.Label();
             lnkPrivacy = new System.Windows.Forms.LinkLabel();
             txtProductName = new System.Windows.Forms.Label();
-            label3 = new System.Windows.Forms.Label();
+            lblContact = new System.Windows.Forms.Label();
             lnkContactEmail = new System.Windows.Forms.LinkLabel();
             btnOK = new System.Windows.Forms.Button();
             pnlMain = new System.Windows.Forms.Panel();
@@ -177,14 +177,14 @@ partial class AboutForm
             txtDescription.TabIndex = 1;
             txtDescription.Text = "Texte description";
             // 
-            // label1
+            // lblWebSite
             // 
-            label1.AutoSize = true;
-            label1.Location = new System.Drawing.Point(20, 226);
-            label1.Name = "label1";
-            label1.Size = new System.Drawing.Size(56, 15);
-            label1.TabIndex = 1;
-            label1.Text = "WebSite :";
+            lblWebSite.AutoSize = true;
+            lblWebSite.Location = new System.Drawing.Point(20, 226);
+            lblWebSite.Name = "lblWebSite";
+            lblWebSite.Size = new System.Drawing.Size(56, 15);
+            lblWebSite.TabIndex = 1;
+            lblWebSite.Text = "WebSite :";
             // 
             // lnkWebSite
             // 
@@ -227,14 +227,14 @@ partial class AboutForm
             txtProductName.TabIndex = 1;
             txtProductName.Text = "Texte nom du produit";
             // 
-            // label3
+            // lblContact
             // 
-            label3.AutoSize = true;
-            label3.Location = new System.Drawing.Point(20, 259);
-            label3.Name = "label3";
-            label3.Size = new System.Drawing.Size(55, 15);
-            label3.TabIndex = 1;
-            label3.Text = "Contact :";
+            lblContact.AutoSize = true;
+            lblContact.Location = new System.Drawing.Point(20, 259);
+            lblContact.Name = "lblContact";
+            lblContact.Size = new System.Drawing.Size(55, 15);
+            lblContact.TabIndex = 1;
+            lblContact.Text = "Contact :";
             // 
             // lnkContactEmail
             // 
@@ -263,11 +263,11 @@ partial class AboutForm
             pnlMain.Controls.Add(picProductLogo);
             pnlMain.Controls.Add(btnOK);
             pnlMain.Controls.Add(lnkContactEmail);
-            pnlMain.Controls.Add(label3);
+            pnlMain.Controls.Add(lblContact);
             pnlMain.Controls.Add(lnkPrivacy);
             pnlMain.Controls.Add(lblPrivacy);
             pnlMain.Controls.Add(lnkWebSite);
-            pnlMain.Controls.Add(label1);
+            pnlMain.Controls.Add(lblWebSite);
             pnlMain.Controls.Add(txtDescription);
             pnlMain.Controls.Add(lblDescription);
             pnlMain.Controls.Add(lblCopyright);
