@@ -44,8 +44,6 @@ public partial class AboutForm : System.Windows.Forms.Form
 
 	private void About(ApplicationInfoProfile profile)
 	{
-		FileVersionInfo versionInfo = FileVersionInfo.GetVersionInfo(System.Windows.Forms.Application.ExecutablePath);
-
 		lblTitle.Text = $"A propos de {profile.Product.ProductName}";
 		txtProductName.Text = string.IsNullOrWhiteSpace(profile.Product.ProductName) ? "_" : profile.Product.ProductName;
 		txtProductId.Text = profile.Product.ProductId;
